@@ -2,18 +2,10 @@ namespace PELVOLIO {
     /// <summary>
 ///Represents a strongly typed in-memory cache of data.
 ///</summary>
-[global::System.Serializable()]
-[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-[global::System.ComponentModel.ToolboxItem(true)]
-[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[global::System.Xml.Serialization.XmlRootAttribute("SETVV")]
-[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETVV : global::System.Data.DataSet {
         /// <summary>
 /// Represents the strongly named DataTable class.
 ///</summary>
-[global::System.Serializable()]
-[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
     public partial class VKPOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             /// <summary>
             /// Builds the whole column set of the VKPOS table in two passes. First, 445 columns are

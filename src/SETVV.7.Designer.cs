@@ -6,6 +6,145 @@ namespace PELVOLIO {
     public partial class SETVV : global::System.Data.DataSet {
         public partial class VVPACKDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnVVPMANDANT;
+            
+            private global::System.Data.DataColumn columnVVPLIEFSCH;
+            
+            private global::System.Data.DataColumn columnVVPPACKNR;
+            
+            private global::System.Data.DataColumn columnVVPAENDZL;
+            
+            private global::System.Data.DataColumn columnVVPAENDBEN;
+            
+            private global::System.Data.DataColumn columnVVPAENDDAT;
+            
+            private global::System.Data.DataColumn columnVVPUEBLIEFSCH;
+            
+            private global::System.Data.DataColumn columnVVPINPACKNR;
+            
+            private global::System.Data.DataColumn columnVVPPADNR;
+            
+            private global::System.Data.DataColumn columnVVPPACKTYP;
+            
+            private global::System.Data.DataColumn columnVVPBRUTTO;
+            
+            private global::System.Data.DataColumn columnVVPNETTO;
+            
+            private global::System.Data.DataColumn columnVVPTARA;
+            
+            private global::System.Data.DataColumn columnVVPWERT;
+            
+            private global::System.Data.DataColumn columnVVPFRACHTBE;
+            
+            private global::System.Data.DataColumn columnVVPZUSCHLAG;
+            
+            private global::System.Data.DataColumn columnVVPFRNETTO;
+            
+            private global::System.Data.DataColumn columnVVPNEBENKO;
+            
+            private global::System.Data.DataColumn columnVVPWAEHRSLN;
+            
+            private global::System.Data.DataColumn columnVVPLIEFNR;
+            
+            private global::System.Data.DataColumn columnVVPRENR;
+            
+            private global::System.Data.DataColumn columnVVPREPOS;
+            
+            private global::System.Data.DataColumn columnVVPREDAT;
+            
+            private global::System.Data.DataColumn columnVVPTPMA;
+            
+            private global::System.Data.DataColumn columnVVPTPMNR;
+            
+            private global::System.Data.DataColumn columnVVPPORTO;
+            
+            private global::System.Data.DataColumn columnVVPRAUFKRS;
+            
+            private global::System.Data.DataColumn columnVVPRAUFLFD;
+            
+            private global::System.Data.DataColumn columnVVPRAUFPOS;
+            
+            private global::System.Data.DataColumn columnVVPTEILNR;
+            
+            private global::System.Data.DataColumn columnVVPVOLUMEN;
+            
+            private global::System.Data.DataColumn columnVVPLAENGE;
+            
+            private global::System.Data.DataColumn columnVVPBREITE;
+            
+            private global::System.Data.DataColumn columnVVPHOEHE;
+            
+            private global::System.Data.DataColumn columnVVPKZMANUELL;
+            
+            private global::System.Data.DataColumn columnVVPHUELGEW;
+            
+            private global::System.Data.DataColumn columnVVPHANGEW;
+            
+            private global::System.Data.DataColumn columnVVPSPULEN;
+            
+            private global::System.Data.DataColumn columnVVPPKDNR;
+            
+            private global::System.Data.DataColumn columnVVPGEWGEW;
+            
+            private global::System.Data.DataColumn columnVVPENDE;
+            
+            private global::System.Data.DataColumn columnVVPSHIPM;
+            
+            private global::System.Data.DataColumn columnVVPAUTOPN;
+            
+            private global::System.Data.DataColumn columnVVPSERVICE;
+            
+            private global::System.Data.DataColumn columnVVPOHNEBST;
+            
+            private global::System.Data.DataColumn columnVVPFILLER;
+            
+            private VVPACKRowChangeEventHandler o;
+            
+            private VVPACKRowChangeEventHandler p;
+            
+            private VVPACKRowChangeEventHandler q;
+            
+            private VVPACKRowChangeEventHandler r;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public VVPACKDataTable() {
+                this.TableName = "VVPACK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowChanging {
+                add {
+                    this.o = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.o, value)));
+                }
+                remove {
+                    this.o = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.o, value)));
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowChanged {
+                add {
+                    this.p = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.p, value)));
+                }
+                remove {
+                    this.p = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.p, value)));
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowDeleting {
+                add {
+                    this.q = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.q, value)));
+                }
+                remove {
+                    this.q = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.q, value)));
+                }
+            }
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowDeleted {
                 add {
