@@ -39,12 +39,6 @@ namespace System.Data.OleDb
         public override void Close() => Inner.Close();
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
         protected override DbCommand CreateDbCommand() => new OleDbCommand { Connection = this };
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) Inner.Dispose();
-            base.Dispose(disposing);
-        }
     }
 
     public sealed class OleDbCommand : DbCommand
@@ -100,6 +94,7 @@ namespace System.Data.OleDb
         }
     }
 
+    // Precision and scale are taken and not kept: PostgreSQL's numeric columns need neither.
     public sealed class OleDbParameter : DbParameter
     {
         public OleDbParameter() { }
@@ -111,8 +106,6 @@ namespace System.Data.OleDb
             OleDbType = dataType;
             Size = size;
             Direction = direction;
-            Precision = precision;
-            Scale = scale;
             SourceColumn = srcColumn;
             SourceVersion = srcVersion;
             SourceColumnNullMapping = sourceColumnNullMapping;
