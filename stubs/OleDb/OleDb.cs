@@ -134,9 +134,6 @@ namespace System.Data.OleDb
     {
         private readonly List<OleDbParameter> items = new List<OleDbParameter>();
 
-        public new OleDbParameter this[int index] => items[index];
-        public OleDbParameter Add(OleDbParameter value) { items.Add(value); return value; }
-
         public override int Count => items.Count;
         public override object SyncRoot => ((ICollection)items).SyncRoot;
         public override int Add(object value) { items.Add((OleDbParameter)value); return items.Count - 1; }
