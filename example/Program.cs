@@ -8,6 +8,12 @@ class Program
 {
     static void Main(string[] args)
     {
+        if (args.Length < 2)
+        {
+            Console.Error.WriteLine("usage: dotnet run --project example -- VVMANDANT VVLIEFSCH");
+            Environment.ExitCode = 1;
+            return;
+        }
         var ds = new SETVV();
         var note = ds.VVLIEF.NewRow();
         note["VVMANDANT"] = args[0];

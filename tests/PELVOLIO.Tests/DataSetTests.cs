@@ -52,6 +52,10 @@ public class DataSetTests
         Assert.Equal(164, copy.Columns.Count);
         Values.Call(copy, "AddVVTLIEFRow", copy);
         Assert.Equal(ds.VVTLIEF.Rows[0].ItemArray, copy.Rows[0].ItemArray);
+
+        var setCopy = (SETVV)ds.Copy();
+        Assert.Same(setCopy.Tables["VVTLIEF"], setCopy.VVTLIEF);
+        Assert.Equal(ds.VVTLIEF.Rows[0].ItemArray, Assert.Single(setCopy.VVTLIEF.Rows.Cast<DataRow>()).ItemArray);
     }
 
     [Fact]
