@@ -98,13 +98,13 @@ namespace PELVOLIO {
             
             private global::System.Data.DataColumn columnVVPFILLER;
             
-            private VVPACKRowChangeEventHandler o;
+            private VVPACKRowChangeEventHandler vVPACKRowChangingHandler;
             
-            private VVPACKRowChangeEventHandler p;
+            private VVPACKRowChangeEventHandler vVPACKRowChangedHandler;
             
-            private VVPACKRowChangeEventHandler q;
+            private VVPACKRowChangeEventHandler vVPACKRowDeletingHandler;
             
-            private VVPACKRowChangeEventHandler r;
+            private VVPACKRowChangeEventHandler vVPACKRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -118,40 +118,40 @@ namespace PELVOLIO {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowChanging {
                 add {
-                    this.o = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.o, value)));
+                    this.vVPACKRowChangingHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.vVPACKRowChangingHandler, value)));
                 }
                 remove {
-                    this.o = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.o, value)));
+                    this.vVPACKRowChangingHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.vVPACKRowChangingHandler, value)));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowChanged {
                 add {
-                    this.p = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.p, value)));
+                    this.vVPACKRowChangedHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.vVPACKRowChangedHandler, value)));
                 }
                 remove {
-                    this.p = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.p, value)));
+                    this.vVPACKRowChangedHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.vVPACKRowChangedHandler, value)));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowDeleting {
                 add {
-                    this.q = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.q, value)));
+                    this.vVPACKRowDeletingHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.vVPACKRowDeletingHandler, value)));
                 }
                 remove {
-                    this.q = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.q, value)));
+                    this.vVPACKRowDeletingHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.vVPACKRowDeletingHandler, value)));
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowDeleted {
                 add {
-                    this.r = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.r, value)));
+                    this.vVPACKRowDeletedHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Combine(this.vVPACKRowDeletedHandler, value)));
                 }
                 remove {
-                    this.r = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.r, value)));
+                    this.vVPACKRowDeletedHandler = ((VVPACKRowChangeEventHandler)(global::System.Delegate.Remove(this.vVPACKRowDeletedHandler, value)));
                 }
             }
             
@@ -399,8 +399,8 @@ namespace PELVOLIO {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.p != null)) {
-                    this.p(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.vVPACKRowChangedHandler != null)) {
+                    this.vVPACKRowChangedHandler(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -408,8 +408,8 @@ namespace PELVOLIO {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.o != null)) {
-                    this.o(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.vVPACKRowChangingHandler != null)) {
+                    this.vVPACKRowChangingHandler(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -417,8 +417,8 @@ namespace PELVOLIO {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.r != null)) {
-                    this.r(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.vVPACKRowDeletedHandler != null)) {
+                    this.vVPACKRowDeletedHandler(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -426,8 +426,8 @@ namespace PELVOLIO {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.q != null)) {
-                    this.q(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
+                if ((this.vVPACKRowDeletingHandler != null)) {
+                    this.vVPACKRowDeletingHandler(this, new VVPACKRowChangeEvent(((VVPACKRow)(e.Row)), e.Action));
                 }
             }
             
